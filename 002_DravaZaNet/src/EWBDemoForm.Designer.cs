@@ -759,7 +759,7 @@ namespace DravaZa.Net
             this.btnPrintByDec.TabIndex = 190;
             this.btnPrintByDec.Text = "Print EWB By Dec";
             this.btnPrintByDec.UseVisualStyleBackColor = true;
-            this.btnPrintByDec.Click += new System.EventHandler(this.btnPrintByDec_Click);
+            this.btnPrintByDec.Click += new System.EventHandler(this.button40_Click);
             // 
             // cmbIRP
             // 
@@ -801,6 +801,7 @@ namespace DravaZa.Net
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.ClientSize = new System.Drawing.Size(1308, 642);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.label7);

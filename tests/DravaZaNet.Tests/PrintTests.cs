@@ -1,0 +1,58 @@
+using System.IO;
+using System.Text;
+using System.Text.Json;
+using System.Windows.Forms;
+using TaxProEWB.API;
+using Xunit;
+
+namespace DravaZaNet.Tests
+{
+    public class PrintTests : UiTest
+    {
+        private static string Start(string file)
+        {
+            Pump(() => File.Exists(file) && new FileInfo(file).Length > 4);
+            System.Threading.Thread.Sleep(200);
+            return Encoding.ASCII.GetString(File.ReadAllBytes(file), 0, 4);
+        }
+
+        [Theory]
+        [InlineData("btnPrintEwb", "561008872577")]
+        [InlineData("btnDetailedPrint", "521008840697")]
+        [InlineData("btnPrintCEWB", "5010005595")]
+        public void Print_buttons_write_a_pdf_named_with_the_number(string button, string number)
+        {
+            string file = Path.Combine("PrintEWB", number + ".pdf");
+            File.Delete(file);
+            Get<Button>(Open(), button).PerformClick();
+            Assert.Equal("%PDF", Start(file));
+        }
+
+        [Theory]
+        [InlineData("button40", "asp001pass", "%PDF")]
+        [InlineData("btnPrintByDec", "asp001pass", "%PDF")]
+        [InlineData("button40", "wrong", "101:")]
+        public void Print_for_Dec_posts_Print_txt_and_writes_the_answer(string button, string aspPassword, string start)
+        {
+            Settings(aspPassword, "welton@123");
+            Directory.CreateDirectory("C:/Users/PELVINOR/Desktop");
+            File.WriteAllText("C:/Users/PELVINOR/Desktop/Print.txt", JsonSerializer.Serialize(new ReqPrintEWB { ewbNo = 561008872577, fromGstin = Me }));
+            Directory.CreateDirectory("PrintEWB");
+            File.Delete("PrintEWB/EwbNo.pdf");
+            Get<Button>(Open(), button).PerformClick();
+            Assert.Equal(start, Start("PrintEWB/EwbNo.pdf"));
+        }
+
+        [Fact]
+        public void Browse_shows_the_chosen_files_text_and_path()
+        {
+            string file = Path.GetFullPath("browse.json");
+            File.WriteAllText(file, "{\"browsed\":1}");
+            var form = Open();
+            Answer("Open", file);
+            Get<Button>(form, "button30").PerformClick();
+            Assert.Equal("{\"browsed\":1}", Get<RichTextBox>(form, "txtResponce").Text);
+            Assert.Equal(file, Get<TextBox>(form, "txtHeader").Text);
+        }
+    }
+}
