@@ -1,5 +1,7 @@
 // Stand-in for the e-Way Bill client library's API class, written from EWBDemoForm's calls. Each
 // call is an HTTP POST of JSON to EwbApiSetting.BaseUrl + "/" + an action of the GSP stand-in.
+// The bool that the changing calls take (logJson) is false in every caller; this stand-in keeps no
+// log and ignores it.
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
