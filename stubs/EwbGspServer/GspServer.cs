@@ -307,7 +307,7 @@ namespace EwbGspServer
         }
 
         /// <summary>10 km for each unit of difference between the pincodes' first three digits, at least 10 km.</summary>
-        public static int RoadDistance(int fromPincode, int toPincode)
+        private static int RoadDistance(int fromPincode, int toPincode)
         {
             return Math.Max(10, 10 * Math.Abs(fromPincode / 1000 - toPincode / 1000));
         }
