@@ -7,10 +7,10 @@ namespace DravaZa.Net
     public partial class Form1 : Form
     {
         /// <summary>
-        /// This is a separate static client from EWBDemoForm's, so disposing this form leaves that
-        /// one open.
+        /// Each form has its own client, separate from EWBDemoForm's, so disposing this form leaves
+        /// every other one open.
         /// </summary>
-        public static HttpClient client = new HttpClient();
+        public HttpClient client = new HttpClient();
         public const string AppJsonMediaType = "application/json";
         public eInvoiceSession eInvSession;
 
@@ -20,7 +20,7 @@ namespace DravaZa.Net
         public void loadApiSetting()
         {
             string system_env = tbEnv.Text;
-            string appSettingPrepath = (system_env == "SANDBOX") ? client + "appsettingSandbox.txt" : client + "appsettingProduction.txt";
+            string appSettingPrepath = (system_env == "SANDBOX") ? "appsettingSandbox.txt" : "appsettingProduction.txt";
 
         }
         

@@ -211,13 +211,13 @@ namespace DravaZa.Net
                 txtHeader.Text = file;
                 try
                 {
-                    // On IOException the header already shows the new path while the response box
-                    // keeps its previous text.
+                    // On IOException the header shows the new path and the response box the error.
                     string text = File.ReadAllText(file);
                     txtResponce.Text = text;
                 }
-                catch (IOException)
+                catch (IOException ex)
                 {
+                    txtResponce.Text = ex.Message;
                 }
             }
 
@@ -485,7 +485,7 @@ namespace DravaZa.Net
 
             }
 
-            txtHeader.Text = "Update Transporter Responce";
+            txtHeader.Text = "Extend Validity Responce";
         }
 
 
@@ -566,7 +566,7 @@ namespace DravaZa.Net
             else
                 txtResponce.Text = TxnResp.TxnOutcome;
 
-            txtHeader.Text = "Get HSN details";
+            txtHeader.Text = "Get Transin details";
 
         }
 
@@ -833,6 +833,8 @@ namespace DravaZa.Net
 
             try
             {
+                // An error status throws into the catch below, so no error body is written as a PDF.
+                response.EnsureSuccessStatusCode();
                 // This path is resolved against the current working directory. WriteAllBytes does
                 // not create folders, so a missing PrintEWB folder throws
                 // DirectoryNotFoundException into the catch below.
@@ -857,6 +859,7 @@ namespace DravaZa.Net
             {
                 strOutcome = ex.Message;
             }
+            txtResponce.Text = strOutcome;
         }
 
         private async void btnDetailedPrint_Click(object sender, EventArgs e)

@@ -123,6 +123,9 @@ namespace EwbGspServer
                 }
                 catch (GspException ex)
                 {
+                    // A refused print is answered with an error status and its message as text.
+                    if (action == "printewb")
+                        context.Response.StatusCode = 400;
                     output = action == "printewb"
                         ? Encoding.UTF8.GetBytes(ex.Message)
                         : JsonSerializer.SerializeToUtf8Bytes(new GspResponse { error = ex.Message, info = ex.Info });

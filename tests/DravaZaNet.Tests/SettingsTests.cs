@@ -27,6 +27,16 @@ namespace DravaZaNet.Tests
         }
 
         [Fact]
+        public void Closing_an_e_invoice_window_leaves_the_next_ones_client_open()
+        {
+            Form1 first = new Form1();
+            first.Show();
+            first.Close();
+            using (Form1 next = new Form1())
+                Assert.True(next.client.GetAsync(Url).Result.IsSuccessStatusCode);
+        }
+
+        [Fact]
         public void Saved_settings_and_login_details_show_again_in_a_new_window()
         {
             File.Delete("EwbApiSetting.json");
