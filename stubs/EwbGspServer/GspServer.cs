@@ -125,10 +125,12 @@ namespace EwbGspServer
                 {
                     // A refused print is answered with an error status and its message as text.
                     if (action == "printewb")
+                    {
                         context.Response.StatusCode = 400;
-                    output = action == "printewb"
-                        ? Encoding.UTF8.GetBytes(ex.Message)
-                        : JsonSerializer.SerializeToUtf8Bytes(new GspResponse { error = ex.Message, info = ex.Info });
+                        output = Encoding.UTF8.GetBytes(ex.Message);
+                    }
+                    else
+                        output = JsonSerializer.SerializeToUtf8Bytes(new GspResponse { error = ex.Message, info = ex.Info });
                 }
                 File.WriteAllText(storeFile, JsonSerializer.Serialize(store));
             }

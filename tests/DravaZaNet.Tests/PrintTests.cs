@@ -28,28 +28,30 @@ namespace DravaZaNet.Tests
             Assert.Equal("%PDF", Start(file));
         }
 
-        [Theory]
-        [InlineData("button40", "asp001pass", "%PDF")]
-        [InlineData("btnPrintByDec", "asp001pass", "%PDF")]
-        public void Print_for_Dec_posts_Print_txt_and_writes_the_answer(string button, string aspPassword, string start)
+        /// <summary>Writes a bill to Print.txt and removes the last EwbNo.pdf.</summary>
+        private static void WritePrintTxt()
         {
-            Settings(aspPassword, "welton@123");
             Directory.CreateDirectory("C:/Users/PELVINOR/Desktop");
             File.WriteAllText("C:/Users/PELVINOR/Desktop/Print.txt", JsonSerializer.Serialize(new ReqPrintEWB { ewbNo = 561008872577, fromGstin = Me }));
             Directory.CreateDirectory("PrintEWB");
             File.Delete("PrintEWB/EwbNo.pdf");
+        }
+
+        [Theory]
+        [InlineData("button40")]
+        [InlineData("btnPrintByDec")]
+        public void Print_for_Dec_posts_Print_txt_and_writes_the_answer(string button)
+        {
+            WritePrintTxt();
             Get<Button>(Open(), button).PerformClick();
-            Assert.Equal(start, Start("PrintEWB/EwbNo.pdf"));
+            Assert.Equal("%PDF", Start("PrintEWB/EwbNo.pdf"));
         }
 
         [Fact]
         public void A_refused_print_for_Dec_shows_the_error_and_writes_no_pdf()
         {
             Settings("wrong", "welton@123");
-            Directory.CreateDirectory("C:/Users/PELVINOR/Desktop");
-            File.WriteAllText("C:/Users/PELVINOR/Desktop/Print.txt", JsonSerializer.Serialize(new ReqPrintEWB { ewbNo = 561008872577, fromGstin = Me }));
-            Directory.CreateDirectory("PrintEWB");
-            File.Delete("PrintEWB/EwbNo.pdf");
+            WritePrintTxt();
             Assert.Contains("400", Click(Open(), "button40"));
             Assert.False(File.Exists("PrintEWB/EwbNo.pdf"));
         }
