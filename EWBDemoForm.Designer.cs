@@ -52,7 +52,7 @@ namespace DravaZa.Net
             this.btnByOthParty = new System.Windows.Forms.Button();
             this.btnAsignedByGSTIN = new System.Windows.Forms.Button();
             this.btnDetailedPrint = new System.Windows.Forms.Button();
-            this.button40 = new System.Windows.Forms.Button();
+            this.btnPrintForDec = new System.Windows.Forms.Button();
             this.btnGetApiBal = new System.Windows.Forms.Button();
             this.btnGetEwayBillByTransporterassignedDate = new System.Windows.Forms.Button();
             this.btnGetEwayBillsRejectedByOthers = new System.Windows.Forms.Button();
@@ -65,7 +65,7 @@ namespace DravaZa.Net
             this.btnErrorList = new System.Windows.Forms.Button();
             this.btnGetTransinDetail = new System.Windows.Forms.Button();
             this.btnGetCEWB = new System.Windows.Forms.Button();
-            this.button30 = new System.Windows.Forms.Button();
+            this.btnBrowse = new System.Windows.Forms.Button();
             this.btnGetEWBAssignForTrans = new System.Windows.Forms.Button();
             this.btnGetEWBDetail = new System.Windows.Forms.Button();
             this.btnReGenCEWB = new System.Windows.Forms.Button();
@@ -415,15 +415,15 @@ namespace DravaZa.Net
             this.btnDetailedPrint.UseVisualStyleBackColor = true;
             this.btnDetailedPrint.Click += new System.EventHandler(this.btnDetailedPrint_Click);
             // 
-            // button40
+            // btnPrintForDec
             // 
-            this.button40.Location = new System.Drawing.Point(533, 122);
-            this.button40.Name = "button40";
-            this.button40.Size = new System.Drawing.Size(148, 23);
-            this.button40.TabIndex = 176;
-            this.button40.Text = "Print For Dec";
-            this.button40.UseVisualStyleBackColor = true;
-            this.button40.Click += new System.EventHandler(this.button40_Click);
+            this.btnPrintForDec.Location = new System.Drawing.Point(533, 122);
+            this.btnPrintForDec.Name = "btnPrintForDec";
+            this.btnPrintForDec.Size = new System.Drawing.Size(148, 23);
+            this.btnPrintForDec.TabIndex = 176;
+            this.btnPrintForDec.Text = "Print For Dec";
+            this.btnPrintForDec.UseVisualStyleBackColor = true;
+            this.btnPrintForDec.Click += new System.EventHandler(this.btnPrintForDec_Click);
             // 
             // btnGetApiBal
             // 
@@ -546,15 +546,15 @@ namespace DravaZa.Net
             this.btnGetCEWB.UseVisualStyleBackColor = true;
             this.btnGetCEWB.Click += new System.EventHandler(this.btnGetCEWB_Click);
             // 
-            // button30
+            // btnBrowse
             // 
-            this.button30.Location = new System.Drawing.Point(375, 62);
-            this.button30.Name = "button30";
-            this.button30.Size = new System.Drawing.Size(55, 23);
-            this.button30.TabIndex = 163;
-            this.button30.Text = "Browse";
-            this.button30.UseVisualStyleBackColor = true;
-            this.button30.Click += new System.EventHandler(this.button30_Click);
+            this.btnBrowse.Location = new System.Drawing.Point(375, 62);
+            this.btnBrowse.Name = "btnBrowse";
+            this.btnBrowse.Size = new System.Drawing.Size(55, 23);
+            this.btnBrowse.TabIndex = 163;
+            this.btnBrowse.Text = "Browse";
+            this.btnBrowse.UseVisualStyleBackColor = true;
+            this.btnBrowse.Click += new System.EventHandler(this.btnBrowse_Click);
             // 
             // btnGetEWBAssignForTrans
             // 
@@ -759,7 +759,7 @@ namespace DravaZa.Net
             this.btnPrintByDec.TabIndex = 190;
             this.btnPrintByDec.Text = "Print EWB By Dec";
             this.btnPrintByDec.UseVisualStyleBackColor = true;
-            this.btnPrintByDec.Click += new System.EventHandler(this.button40_Click);
+            this.btnPrintByDec.Click += new System.EventHandler(this.btnPrintForDec_Click);
             // 
             // cmbIRP
             // 
@@ -821,7 +821,7 @@ namespace DravaZa.Net
             this.Controls.Add(this.btnByOthParty);
             this.Controls.Add(this.btnAsignedByGSTIN);
             this.Controls.Add(this.btnDetailedPrint);
-            this.Controls.Add(this.button40);
+            this.Controls.Add(this.btnPrintForDec);
             this.Controls.Add(this.btnGetApiBal);
             this.Controls.Add(this.btnGetEwayBillByTransporterassignedDate);
             this.Controls.Add(this.btnGetEwayBillsRejectedByOthers);
@@ -834,7 +834,7 @@ namespace DravaZa.Net
             this.Controls.Add(this.btnErrorList);
             this.Controls.Add(this.btnGetTransinDetail);
             this.Controls.Add(this.btnGetCEWB);
-            this.Controls.Add(this.button30);
+            this.Controls.Add(this.btnBrowse);
             this.Controls.Add(this.btnGetEWBAssignForTrans);
             this.Controls.Add(this.btnGetEWBDetail);
             this.Controls.Add(this.btnReGenCEWB);
@@ -925,7 +925,7 @@ namespace DravaZa.Net
         private System.Windows.Forms.Button btnByOthParty;
         private System.Windows.Forms.Button btnAsignedByGSTIN;
         private System.Windows.Forms.Button btnDetailedPrint;
-        private System.Windows.Forms.Button button40;
+        private System.Windows.Forms.Button btnPrintForDec;
         private System.Windows.Forms.Button btnGetApiBal;
         private System.Windows.Forms.Button btnGetEwayBillByTransporterassignedDate;
         private System.Windows.Forms.Button btnGetEwayBillsRejectedByOthers;
@@ -938,7 +938,7 @@ namespace DravaZa.Net
         private System.Windows.Forms.Button btnErrorList;
         private System.Windows.Forms.Button btnGetTransinDetail;
         private System.Windows.Forms.Button btnGetCEWB;
-        private System.Windows.Forms.Button button30;
+        private System.Windows.Forms.Button btnBrowse;
         private System.Windows.Forms.Button btnGetEWBAssignForTrans;
         private System.Windows.Forms.Button btnGetEWBDetail;
         private System.Windows.Forms.Button btnReGenCEWB;

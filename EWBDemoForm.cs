@@ -21,8 +21,8 @@ namespace DravaZa.Net
         /// </summary>
         public EWBSession EwbSession = new EWBSession(true, true);
         /// <summary>
-        /// One static client is shared by all form instances. Only button40_Click sends through it
-        /// directly.
+        /// One static client is shared by all form instances. Only btnPrintForDec_Click sends
+        /// through it directly.
         /// </summary>
         public static HttpClient client = new HttpClient();
 
@@ -199,7 +199,7 @@ namespace DravaZa.Net
         }
 
 
-        private void button30_Click(object sender, EventArgs e)
+        private void btnBrowse_Click(object sender, EventArgs e)
         {
             int size = -1;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
@@ -806,7 +806,7 @@ namespace DravaZa.Net
        
         }
 
-        private async void button40_Click(object sender, EventArgs e)
+        private async void btnPrintForDec_Click(object sender, EventArgs e)
         {
 
             string strUrl = "";

@@ -38,7 +38,7 @@ namespace DravaZaNet.Tests
         }
 
         [Theory]
-        [InlineData("button40")]
+        [InlineData("btnPrintForDec")]
         [InlineData("btnPrintByDec")]
         public void Print_for_Dec_posts_Print_txt_and_writes_the_answer(string button)
         {
@@ -52,7 +52,7 @@ namespace DravaZaNet.Tests
         {
             Settings("wrong", "welton@123");
             WritePrintTxt();
-            Assert.Contains("400", Click(Open(), "button40"));
+            Assert.Contains("400", Click(Open(), "btnPrintForDec"));
             Assert.False(File.Exists("PrintEWB/EwbNo.pdf"));
         }
 
@@ -63,7 +63,7 @@ namespace DravaZaNet.Tests
             File.WriteAllText(file, "{\"browsed\":1}");
             var form = Open();
             Answer("Open", file);
-            Get<Button>(form, "button30").PerformClick();
+            Get<Button>(form, "btnBrowse").PerformClick();
             Assert.Equal("{\"browsed\":1}", Get<RichTextBox>(form, "txtResponce").Text);
             Assert.Equal(file, Get<TextBox>(form, "txtHeader").Text);
         }
