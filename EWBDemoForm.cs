@@ -162,7 +162,7 @@ namespace DravaZa.Net
             EwbSession.EwbApiLoginDetails.EwbGstin = txtGSTIN.Text;
             EwbSession.EwbApiLoginDetails.EwbUserID = txtUserName.Text;
             EwbSession.EwbApiLoginDetails.EwbPassword = txtPassword.Text;
-            EwbSession.EwbApiLoginDetails.EwbAppKey = txtAppKey.Text; ;
+            EwbSession.EwbApiLoginDetails.EwbAppKey = txtAppKey.Text;
             // Token, expiry and SEK are kept as the session holds them. Edits made in their boxes
             // are never saved.
             EwbSession.EwbApiLoginDetails.EwbAuthToken = EwbSession.EwbApiLoginDetails.EwbAuthToken;
@@ -201,7 +201,6 @@ namespace DravaZa.Net
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            int size = -1;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             DialogResult result = openFileDialog1.ShowDialog(); // Show the dialog.
             if (result == DialogResult.OK) // Test result.
@@ -320,8 +319,7 @@ namespace DravaZa.Net
                 // qualifies. Any other failure, or an empty Info, is shown as is.
                 if (TxnResp.TxnOutcome.Contains("702") && !string.IsNullOrEmpty(TxnResp.Info))
                 {
-                    RespInfoPl respInfoPl = new RespInfoPl();
-                    respInfoPl = JsonSerializer.Deserialize<RespInfoPl>(TxnResp.Info);
+                    RespInfoPl respInfoPl = JsonSerializer.Deserialize<RespInfoPl>(TxnResp.Info);
                     ewbGen.transDistance = respInfoPl.distance;
                     TxnResp = await EWBAPI.GenEWBAsync(EwbSession, ewbGen, false);
                     if (TxnResp.IsSuccess)
@@ -471,8 +469,7 @@ namespace DravaZa.Net
                 // Same single-retry rule as btnGenEWB_Click, here feeding remainingDistance.
                 if (respExtndValidity.TxnOutcome.Contains("702") && !string.IsNullOrEmpty(respExtndValidity.Info))
                 {
-                    RespInfoPl respInfoPl = new RespInfoPl();
-                    respInfoPl = JsonSerializer.Deserialize<RespInfoPl>(respExtndValidity.Info);
+                    RespInfoPl respInfoPl = JsonSerializer.Deserialize<RespInfoPl>(respExtndValidity.Info);
                     // The distance arrives as a string. Convert.ToInt32 turns "362" into 362 and a
                     // null into 0, and throws FormatException on non-numeric text.
                     reqExtValidity.remainingDistance = Convert.ToInt32(respInfoPl.distance);
@@ -617,8 +614,8 @@ namespace DravaZa.Net
         {
             this.txtHeader.Text = "Get Eway Bills For Transporter By State";
             string strDate = "14/03/2019";
-            int strStateCode = 5;
-            TxnRespWithObjAndInfo<List<RespGetEwayBillsForTranByState>>  TxnResp = await EWBAPI.GetEwayBillsForTransporterByState(EwbSession, strDate, strStateCode);
+            int stateCode = 5;
+            TxnRespWithObjAndInfo<List<RespGetEwayBillsForTranByState>>  TxnResp = await EWBAPI.GetEwayBillsForTransporterByState(EwbSession, strDate, stateCode);
             if (TxnResp.IsSuccess)
                 txtResponce.Text = System.Text.Json.JsonSerializer.Serialize(TxnResp.RespObj);
             else
@@ -776,8 +773,7 @@ namespace DravaZa.Net
             // is why the Irn assignment below is guarded.
             string strJson = JsonSerializer.Serialize(TxnResp.RespObj);
 
-            ReqPrintEWB reqPrintEWB = new ReqPrintEWB();
-            reqPrintEWB = JsonSerializer.Deserialize<ReqPrintEWB>(strJson);
+            ReqPrintEWB reqPrintEWB = JsonSerializer.Deserialize<ReqPrintEWB>(strJson);
             // The same fixed Irn is written into every request built here, replacing whatever the
             // copy carried.
             if (reqPrintEWB != null)
@@ -868,8 +864,7 @@ namespace DravaZa.Net
             TxnRespWithObjAndInfo<RespGetEWBDetail> TxnResp = await EWBAPI.GetEWBDetailAsync(EwbSession, EwbNo);
             string strJson = JsonSerializer.Serialize(TxnResp.RespObj);
 
-            ReqPrintEWB reqPrintEWB = new ReqPrintEWB();
-            reqPrintEWB = JsonSerializer.Deserialize<ReqPrintEWB>(strJson);
+            ReqPrintEWB reqPrintEWB = JsonSerializer.Deserialize<ReqPrintEWB>(strJson);
             if (reqPrintEWB != null)
                 reqPrintEWB.Irn = "c023d83fbb25ef50648297d534fe95a6100621574bf8c7bcb6d127def717bb88";
 

@@ -22,11 +22,7 @@ namespace DravaZa.Net
             {
                 // This releases EWBDemoForm's shared client, which any open EWBDemoForm still
                 // uses. Form1's client is not touched.
-                var Client = EWBDemoForm.client;
-                if (Client != null)
-                {
-                    Client.Dispose();
-                }
+                EWBDemoForm.client?.Dispose();
             }
             base.Dispose(disposing);
         }
